@@ -80,7 +80,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
 
             LblInterval.Text = ct.Interval;
-            LblIntervalList.Text = ct.GetDetail;
+            LblIntervalList.Text = ct.GetList;
             LblIntervalNextPage.Text = ct.NextPage;
             LblIntervalDetail.Text = ct.GetDetail;
             LblSecond1.Text = ct.Seconds;
@@ -103,7 +103,7 @@ namespace Obsalin
                     fPI = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("♑", 578954873), Module1.SERT("㣢", 620116171));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var aPE = FilterPhoneInitial.Text.Split(Module1.SERT("䴨", 1207717139), StringSplitOptions.None);
+                        var aPE = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("䴨", 1207717139) }, StringSplitOptions.None);
                         List<string> filterPhoneInitial = new List<string>();
                         foreach (var subPE in aPE)
                             filterPhoneInitial.Add(fPI + subPE + Module1.SERT("ᕱᕱ", 251925769));

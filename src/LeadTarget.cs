@@ -1,0 +1,4 @@
+namespace Obsalin {
+    public class LeadTarget {
+    }
+}
