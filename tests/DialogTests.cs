@@ -11,6 +11,9 @@ namespace Obsalin.Tests
     // The dialog as the program joins it; needs a display (xvfb-run -a).
     public class DialogTests
     {
+        // The preview while no prefix can be built: the code's initial text, then CT.PhoneInitial.
+        const string EmptyPreview = "\u181B᠆᠂᠈ᡈᡈ射尊Phone Initial";
+
         static FrmLocantoCoIdSetting Open(AppSettings cfg, out AppSession session)
         {
             session = new AppSession("LocantoCoId", "LocantoCoId", cfg);
@@ -19,7 +22,7 @@ namespace Obsalin.Tests
             return form;
         }
 
-        static string Text(Form form, string name) => form.Controls.Find(name, true)[0].Text;
+        static string Text(Form form, string name) => Find<Control>(form, name).Text;
 
         static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
@@ -68,7 +71,7 @@ namespace Obsalin.Tests
         {
             using (var form = Open(new AppSettings(), out var session))
             {
-                Assert.Equal("\u181B᠆᠂᠈ᡈᡈ射尊Phone Initial", Text(form, "FilterPhoneInitialInfo"));
+                Assert.Equal(EmptyPreview, Text(form, "FilterPhoneInitialInfo"));
 
                 Find<ComboBox>(form, "PhoneFormat").SelectedIndex = 1;
 
@@ -151,7 +154,7 @@ namespace Obsalin.Tests
                 try { form.SetFilterPhoneInitial(); }
                 finally { Console.SetOut(console); }
 
-                Assert.Equal("\u181B᠆᠂᠈ᡈᡈ射尊Phone Initial", Text(form, "FilterPhoneInitialInfo"));
+                Assert.Equal(EmptyPreview, Text(form, "FilterPhoneInitialInfo"));
             }
             Assert.StartsWith("[☌☻☻☦☻] ŢŔŅŷŘŝŅŔŃšřŞşŔŸşŘŅŘŐŝċđObject reference not set", output.ToString());
         }
