@@ -74,7 +74,7 @@ namespace Obsalin
             Tab1.MainPage = "";
             Tab1.Name = "Tab1";
             Tab1.SelectedIndex = 0;
-            Tab1.Size = new System.Drawing.Size(644, 351);
+            Tab1.Size = new System.Drawing.Size(644, 431);
             Tab1.TabBackColor = System.Drawing.Color.FromArgb(255, 255, 255);
             Tab1.TabIndex = 18;
             // 
@@ -108,7 +108,7 @@ namespace Obsalin
             TabOptions.Location = new System.Drawing.Point(0, 35);
             TabOptions.Name = "TabOptions";
             TabOptions.Padding = new System.Windows.Forms.Padding(15);
-            TabOptions.Size = new System.Drawing.Size(644, 316);
+            TabOptions.Size = new System.Drawing.Size(644, 396);
             TabOptions.TabIndex = 0;
             TabOptions.Text = "Options";
             TabOptions.UseVisualStyleBackColor = true;
@@ -421,7 +421,7 @@ namespace Obsalin
             TabFilters.Location = new System.Drawing.Point(0, 35);
             TabFilters.Name = "TabFilters";
             TabFilters.Padding = new System.Windows.Forms.Padding(15);
-            TabFilters.Size = new System.Drawing.Size(644, 316);
+            TabFilters.Size = new System.Drawing.Size(644, 396);
             TabFilters.TabIndex = 1;
             TabFilters.Text = "Filters";
             TabFilters.UseVisualStyleBackColor = true;
@@ -492,12 +492,12 @@ namespace Obsalin
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            ClientSize = new System.Drawing.Size(644, 389);
+            ClientSize = new System.Drawing.Size(644, 469);
             Controls.Add(Tab1);
             Font = new System.Drawing.Font("Segoe UI", 9F);
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.SizableToolWindow;
-            MaximumSize = new System.Drawing.Size(644, 390);
-            MinimumSize = new System.Drawing.Size(644, 390);
+            MaximumSize = new System.Drawing.Size(644, 470);
+            MinimumSize = new System.Drawing.Size(644, 470);
             Name = "FrmLocantoCoIdSetting";
             Padding = new System.Windows.Forms.Padding(0, 38, 0, 0);
             RectColor = System.Drawing.Color.FromArgb(87, 199, 251);

@@ -63,6 +63,8 @@ namespace Obsalin.Tests
                     "IntervalNextPageMin", "IntervalNextPageMax", "IntervalDetailMin", "IntervalDetailMax", "FilterUrls" }
                     .Select(n => Text(form, n))));
                 Assert.True(Find<CheckBox>(form, "IsSaveOnlyHasPhone").Checked);
+                // The lowest row lies within its tab page, so it can be seen and edited.
+                Assert.True(Find<Control>(form, "TabOptions").ClientRectangle.Contains(Find<Control>(form, "IntervalDetailMax").Bounds));
             }
         }
 
