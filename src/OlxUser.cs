@@ -1,22 +1,7 @@
-using System.Diagnostics;
-
 namespace Obsalin
 {
 	public class OlxUser
 	{
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private OlxUserData _data;
-
-		public OlxUserData data
-		{
-			get
-			{
-				return _data;
-			}
-			set
-			{
-				_data = value;
-			}
-		}
+		public OlxUserData data { get; set; }
 	}
 }
